@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using AsyncSocket;
@@ -41,7 +43,6 @@ namespace TELSERVER
         public TextBox txtMessage;
         private Label label3;
         private Label label4;
-        public TextBox txtUse;
         private Button btnListen;
         private AxLGUBASEOPENAPILib.AxLGUBaseOpenApi axLGUBaseOpenApi1;
         private AxLGUBASEOPENAPILib.AxLGUBaseOpenApi axLGUBaseOpenApi21;
@@ -207,7 +208,6 @@ namespace TELSERVER
         private Control[] axLGUBaseOpenApi = new Control[200];
         string b_telno = "";
         string s_telno = "";
-        string send_telno = "";
         string out_telno = "";
         string str_nbun = "";
         string c_gbn = "";
@@ -827,6 +827,24 @@ namespace TELSERVER
         }
 
         /// <summary>
+        /// Loads the same accounts as dataview into the DK50 page's grid, for the branch code and
+        /// password typed on that page.
+        /// </summary>
+        private void dataview1()
+        {
+            DBCONN Db = new DBCONN();
+            Db.Open();
+
+            string sql = "Select a.f_bran_cd, b.f_bran_compnm as f_bran_nm, a.f_kuk_bun, a.f_callnm, a.f_compgb, a.f_id, a.f_pwd, a.f_useyn, a.f_dns_ip, a.f_memo, a.f_default ";
+            sql = sql + " from dbo.N_LG_CALL a with(nolock) join dbo.N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd";
+            sql = sql + " where f_obran_cd = @f_obran_cd and f_loginpwd = @f_loginpwd ";
+
+            DataSet rs = Db.GetDataSet(sql, new SqlParameter("@f_obran_cd", t_bran_cd1.Text), new SqlParameter("@f_loginpwd", t_bran_pwd1.Text));
+            dataGridView1.DataSource = rs.Tables[0];
+            Db.Close();
+        }
+
+        /// <summary>
         /// Reads a value from HKCU\TELSERVER. Both a missing key and a missing value give "", since
         /// Convert.ToString(null) returns an empty string.
         /// </summary>
@@ -858,6 +876,46 @@ namespace TELSERVER
 
             // Reloads the grid so it matches the branch code and password that were just saved.
             dataview();
+        }
+
+        /// <summary>
+        /// Saves the DK50 page's branch values and its serial settings, then reloads its grid.
+        /// </summary>
+        private void button2_Click(object sender, EventArgs e)
+        {
+            Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("TELSERVER");
+
+            regkey.SetValue("BRANCD", t_bran_cd1.Text);
+            regkey.SetValue("BRANCDPWD", t_bran_pwd1.Text);
+            regkey.SetValue("BRANCDPORT", t_port1.Text);
+            regkey.SetValue("LDKPORT", c_port.Text);
+            regkey.SetValue("LDKBIT", c_bit.Text);
+            regkey.SetValue("LDKHARD", c_hard.Text);
+            regkey.Close();
+
+            dataview1();
+        }
+
+        /// <summary>
+        /// Opens the caller-ID device on the chosen port at the chosen baud rate.
+        /// </summary>
+        private void button3_Click(object sender, EventArgs e)
+        {
+            sp1.PortName = c_port.Text;
+            sp1.BaudRate = Convert.ToInt32(c_bit.Text);
+            sp1.Open();
+            UpdateTextFunc1(txtMessage1, sp1.PortName + " " + sp1.BaudRate + " open\r\n");
+        }
+
+        /// <summary>
+        /// Runs on a serial-port thread. A character split between two reads is held back by
+        /// watUTF8 until the rest of it arrives.
+        /// </summary>
+        private void sp1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            byte[] buffer = new byte[sp1.BytesToRead];
+            int count = sp1.Read(buffer, 0, buffer.Length);
+            UpdateTextFunc1(txtMessage1, watUTF8.AddBytes(new List<byte>(buffer).GetRange(0, count)));
         }
 
         private void Form1_Shown(object sender, EventArgs e)
@@ -903,6 +961,79 @@ namespace TELSERVER
             dataview();
             LGCreate();
             c_gbn = "1";
+        }
+
+        /// <summary>
+        /// Runs on a socket thread for each client PC that connects.
+        /// </summary>
+        private void OnAccept(object sender, AsyncSocketAcceptEventArgs e)
+        {
+            lock (clientList)
+                clientList.Add(new AsyncSocketClient(id++, e.conn));
+            UpdateTextFunc(txtMessage, "Client " + e.conn.RemoteEndPoint + " connected");
+        }
+
+        private void OnError(object sender, AsyncSocketErrorEventArgs e)
+        {
+            UpdateTextFunc(txtMessage, "Error: " + e.exception.Message);
+        }
+
+        /// <summary>
+        /// The caller's number (CALLERID) of a ring, or "" where the ring has none.
+        /// </summary>
+        private string strmsg_ring(string msg)
+        {
+            return strmsg_value(msg, "CALLERID");
+        }
+
+        /// <summary>
+        /// The first caller's number (CALLER1ID) of a channel list, or "" where it has none.
+        /// </summary>
+        private string strmsg_channel(string msg)
+        {
+            return strmsg_value(msg, "CALLER1ID");
+        }
+
+        /// <summary>
+        /// The value of key in an event's "|KEY:VALUE" pairs, or "".
+        /// </summary>
+        private string strmsg_value(string msg, string key)
+        {
+            foreach (string item in msg.Split('|'))
+            {
+                if (item.StartsWith(key + ":"))
+                    return item.Substring(key.Length + 1);
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Passes the ring in txtUse on to every client once the server listens.
+        /// </summary>
+        private void SendRingEvent_reg()
+        {
+            if (c_gbn == "1" && txtUse.Text != "")
+                SendToClients("RINGEVENT|" + txtUse.Text + "\r\n");
+        }
+
+        /// <summary>
+        /// Passes the channel list in send_telno on to every client once the server listens.
+        /// </summary>
+        private void SendChannelList()
+        {
+            if (c_gbn == "1" && send_telno != "")
+                SendToClients("CHANNELLIST|" + send_telno + "\r\n");
+        }
+
+        private void SendToClients(string msg)
+        {
+            byte[] buffer = Encoding.UTF8.GetBytes(msg);
+            lock (clientList)
+            {
+                foreach (AsyncSocketClient client in clientList)
+                    client.Send(buffer);
+            }
+            UpdateTextFunc(txtMessage, "Sent " + msg);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.IO.Ports;
 
-using Encryptor;
 using System.Linq;
 
 

@@ -1013,7 +1013,7 @@ namespace TELSERVER
         private void SendRingEvent_reg()
         {
             if (c_gbn == "1" && txtUse.Text != "")
-                SendToClients("RINGEVENT|" + txtUse.Text + "\r\n");
+                SendToClients("RINGEVENT|" + txtUse.Text);
         }
 
         /// <summary>
@@ -1022,12 +1022,15 @@ namespace TELSERVER
         private void SendChannelList()
         {
             if (c_gbn == "1" && send_telno != "")
-                SendToClients("CHANNELLIST|" + send_telno + "\r\n");
+                SendToClients("CHANNELLIST|" + send_telno);
         }
 
+        /// <summary>
+        /// Sends msg as one line, UTF-8, to every connected client.
+        /// </summary>
         private void SendToClients(string msg)
         {
-            byte[] buffer = Encoding.UTF8.GetBytes(msg);
+            byte[] buffer = Encoding.UTF8.GetBytes(msg + "\r\n");
             lock (clientList)
             {
                 foreach (AsyncSocketClient client in clientList)

@@ -11,7 +11,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using TELSERVER;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

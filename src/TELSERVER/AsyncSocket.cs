@@ -52,6 +52,16 @@ namespace AsyncSocket
             listener.BeginAccept(new AsyncCallback(OnListenCallBack), listener);
         }
 
+        /// <summary>
+        /// Stops listening and frees the port. OnAccept and OnError are not raised after this.
+        /// </summary>
+        public void Close()
+        {
+            OnAccept = null;
+            OnError = null;
+            listener.Close();
+        }
+
         private void OnListenCallBack(IAsyncResult ar)
         {
             try
@@ -96,6 +106,14 @@ namespace AsyncSocket
             {
                 // The client has gone away.
             }
+        }
+
+        /// <summary>
+        /// Ends the connection, so the client PC sees it closed.
+        /// </summary>
+        public void Close()
+        {
+            conn.Close();
         }
 
         private void OnSendCallBack(IAsyncResult ar)

@@ -15,8 +15,7 @@ namespace TELSERVER
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Created anew on each Listen click; nothing here stops or replaces a server that is
-        /// already listening.
+        /// Created anew on each Listen click, once the server of the click before is closed.
         /// </summary>
         private AsyncSocket.AsyncSocketServer server;
         private List<AsyncSocket.AsyncSocketClient> clientList;
@@ -817,11 +816,17 @@ namespace TELSERVER
             // literals. For example, ab'c becomes 'ab''c'.
             sql = sql + " where f_obran_cd = '" + t_bran_cd.Text.Replace("'", "''") + "' and f_loginpwd = '" + t_bran_pwd.Text.Replace("'", "''") + "' ";
 
-            // The query returns one result set, so Tables[0] is the only table read. An exception
-            // before Close leaves the connection open.
-            DataSet rs = Db.GetDataSet(sql);
-            dataGridView2.DataSource = rs.Tables[0];
-            Db.Close();
+            // The query returns one result set, so Tables[0] is the only table read. Close runs
+            // even when the query fails, so the connection is not left open.
+            try
+            {
+                DataSet rs = Db.GetDataSet(sql);
+                dataGridView2.DataSource = rs.Tables[0];
+            }
+            finally
+            {
+                Db.Close();
+            }
             // Focusing the grid moves keyboard input to the list once it is reloaded.
             dataGridView2.Focus();
         }
@@ -839,9 +844,15 @@ namespace TELSERVER
             sql = sql + " from dbo.N_LG_CALL a with(nolock) join dbo.N_COMPANY b with(nolock) on a.f_bran_cd = b.f_bran_cd";
             sql = sql + " where f_obran_cd = @f_obran_cd and f_loginpwd = @f_loginpwd ";
 
-            DataSet rs = Db.GetDataSet(sql, new SqlParameter("@f_obran_cd", t_bran_cd1.Text), new SqlParameter("@f_loginpwd", t_bran_pwd1.Text));
-            dataGridView1.DataSource = rs.Tables[0];
-            Db.Close();
+            try
+            {
+                DataSet rs = Db.GetDataSet(sql, new SqlParameter("@f_obran_cd", t_bran_cd1.Text), new SqlParameter("@f_loginpwd", t_bran_pwd1.Text));
+                dataGridView1.DataSource = rs.Tables[0];
+            }
+            finally
+            {
+                Db.Close();
+            }
         }
 
         /// <summary>
@@ -851,12 +862,13 @@ namespace TELSERVER
         private string getReg(string regVal)
         {
             Microsoft.Win32.RegistryKey rs = Microsoft.Win32.Registry.CurrentUser;
-            // The key is opened writable and never closed, so its handle stays open until it is
-            // collected.
+            // The key is opened writable, and closed once the value is read.
             rs = rs.OpenSubKey("TELSERVER", true);
             if (rs == null) return "";
 
-            return Convert.ToString(rs.GetValue(regVal));
+            string value = Convert.ToString(rs.GetValue(regVal));
+            rs.Close();
+            return value;
         }
 
         /// <summary>
@@ -946,6 +958,17 @@ namespace TELSERVER
 
         private void btnListen_Click(object sender, EventArgs e)
         {
+            if (server != null)
+            {
+                // The server of an earlier click stops listening, so the port can be taken again,
+                // and its clients are let go before the client list starts afresh.
+                server.Close();
+                lock (clientList)
+                {
+                    foreach (AsyncSocketClient client in clientList)
+                        client.Close();
+                }
+            }
             // The port text must parse as an integer, or Convert.ToInt32 throws before any handler
             // is attached.
             server = new AsyncSocketServer(Convert.ToInt32(t_port.Text));

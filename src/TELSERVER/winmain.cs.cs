@@ -26,11 +26,11 @@ namespace TELSERVER
         /// </summary>
         private List<byte> RemainBytes = new List<byte>();
 
-        private bool IsUTF8(byte _byte)
+        private bool IsUTF8(byte _byte, byte _lead)
         {
-            // True for any byte from 0xE0 to 0xFF, which starts a UTF-8 sequence of three or more
-            // bytes.
-            if ((_byte & 0xE0) == 0xE0)
+            // True for a lead byte from _lead up: 0xC0 starts a UTF-8 sequence of two or more
+            // bytes, 0xE0 one of three or more, 0xF0 one of four.
+            if ((_byte & _lead) == _lead)
                 return true;
             else
                 return false;
@@ -39,16 +39,23 @@ namespace TELSERVER
         {
             this.RemainBytes.AddRange(_bytes);
 
-            // A lead byte second from the end means the character is incomplete. For 41 E4 B8, "A"
-            // is returned and E4 B8 are kept for the next call.
-            if (this.RemainBytes.Count >= 2 && this.IsUTF8(this.RemainBytes[this.RemainBytes.Count - 2]))
+            // A lead byte whose character needs more bytes than follow it means the character is
+            // incomplete. For 41 E4 B8, "A" is returned and E4 B8 are kept for the next call.
+            if (this.RemainBytes.Count >= 3 && this.IsUTF8(this.RemainBytes[this.RemainBytes.Count - 3], 0xF0))
+            {
+                string ret = System.Text.Encoding.UTF8.GetString(this.RemainBytes.ToArray(), 0, this.RemainBytes.Count - 3);
+                this.RemainBytes.RemoveRange(0, this.RemainBytes.Count - 3);
+
+                return ret;
+            }
+            else if (this.RemainBytes.Count >= 2 && this.IsUTF8(this.RemainBytes[this.RemainBytes.Count - 2], 0xE0))
             {
                 string ret = System.Text.Encoding.UTF8.GetString(this.RemainBytes.ToArray(), 0, this.RemainBytes.Count - 2);
                 this.RemainBytes.RemoveRange(0, this.RemainBytes.Count - 2);
 
                 return ret;
             }
-            else if (this.RemainBytes.Count >= 1 && this.IsUTF8(this.RemainBytes[this.RemainBytes.Count - 1]))
+            else if (this.RemainBytes.Count >= 1 && this.IsUTF8(this.RemainBytes[this.RemainBytes.Count - 1], 0xC0))
             {
                 string ret = System.Text.Encoding.UTF8.GetString(this.RemainBytes.ToArray(), 0, this.RemainBytes.Count - 1);
                 this.RemainBytes.RemoveRange(0, this.RemainBytes.Count - 1);
@@ -57,7 +64,7 @@ namespace TELSERVER
             }
             else
             {
-                // No lead byte in the last two positions, so everything is decoded and the buffer
+                // No incomplete character at the end, so everything is decoded and the buffer
                 // emptied.
                 string ret = System.Text.Encoding.UTF8.GetString(this.RemainBytes.ToArray(), 0, this.RemainBytes.Count);
                 this.RemainBytes.Clear();

@@ -8,7 +8,7 @@ namespace TELSERVER.Tests
     public class LibraryTests
     {
         [Fact]
-        public void WatUtf8_HoldsBackAThreeByteCharacterSplitAfterItsFirstOrSecondByte()
+        public void WatUtf8_HoldsBackACharacterOfTwoThreeOrFourBytesSplitBetweenChunks()
         {
             WATUTF8 watUTF8 = new WATUTF8();
             byte[] ga = Encoding.UTF8.GetBytes("가");
@@ -16,6 +16,14 @@ namespace TELSERVER.Tests
             Assert.Equal("가", watUTF8.AddBytes(new List<byte> { ga[1], ga[2] }));
             Assert.Equal("B", watUTF8.AddBytes(new List<byte> { (byte)'B', ga[0], ga[1] }));
             Assert.Equal("가C", watUTF8.AddBytes(new List<byte> { ga[2], (byte)'C' }));
+
+            byte[] e = Encoding.UTF8.GetBytes("é");
+            Assert.Equal("D", watUTF8.AddBytes(new List<byte> { (byte)'D', e[0] }));
+            Assert.Equal("éE", watUTF8.AddBytes(new List<byte> { e[1], (byte)'E' }));
+
+            byte[] smile = Encoding.UTF8.GetBytes("\U0001F600");
+            Assert.Equal("F", watUTF8.AddBytes(new List<byte> { (byte)'F', smile[0], smile[1], smile[2] }));
+            Assert.Equal("\U0001F600G", watUTF8.AddBytes(new List<byte> { smile[3], (byte)'G' }));
         }
 
         private class TxData : ITXData
